@@ -1,0 +1,10 @@
+/// <summary>
+/// Starts the quiz.
+/// </summary>
+internal static class Program
+{
+    private static void Main()
+    {
+        _SmallBasicProgram._Main();
+    }
+}
