@@ -35,7 +35,7 @@ internal sealed class _SmallBasicProgram
         }
         Microsoft.SmallBasic.Library.TextWindow.WriteLine("Does England have a king or a queen?");
         _SmallBasicProgram.monarch = Microsoft.SmallBasic.Library.TextWindow.Read();
-        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_Or(_SmallBasicProgram.monarch == "queen", "a")))
+        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Primitive.op_Or(_SmallBasicProgram.monarch == "queen", _SmallBasicProgram.monarch == "a queen")))
         {
             _SmallBasicProgram.score += 1d;
             Microsoft.SmallBasic.Library.TextWindow.WriteLine("Correct! Your Score is " + _SmallBasicProgram.score);

@@ -37,5 +37,6 @@ public class QuizTests
             "Correct! Your score is 2", "The correct spelling was accommodate", "Wrong the answer Leonardo da Vinci",
         }, lines.Where((line, i) => i % 2 == 1).Take(6));
         Assert.Equal("Wrong! The answer was 7", Run("7 \n")[1]);
+        Assert.Equal("Correct! Your Score is 1", Run("8\na queen\n")[3]);
     }
 }
